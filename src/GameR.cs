@@ -1,0 +1,12 @@
+public enum GameState
+{
+	MENU, MAP, WEAPON, SET
+}
+public class GameR
+{
+	public static GameState gameState;
+	public static void SetGameState(GameState state)
+	{
+		gameState = state;
+	}
+}
