@@ -1,4 +1,4 @@
-// Does the engine's and NGUI's part for the menu.
+// The engine's and NGUI's part.
 using System;
 using System.Linq;
 using UnityEngine;

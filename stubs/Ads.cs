@@ -1,4 +1,4 @@
-// Stand-in for the ad networks: nothing is cached offline; ads shown are printed.
+// Stand-in for the ad networks: nothing is cached; ads shown are printed.
 using static System.Console;
 using UnityEngine;
 using ChartboostSDK;

@@ -1,4 +1,4 @@
-// Stand-in for the game's Android activity: each call is printed.
+// Stand-in for the Android activity; each call is printed.
 using static System.Console;
 public static class U3dCallAndroid
 {

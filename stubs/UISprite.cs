@@ -1,2 +1,2 @@
-// Stand-in for NGUI's UISprite: only its alpha.
+// Stand-in for NGUI's sprite.
 public class UISprite : UnityEngine.MonoBehaviour { public float alpha = 1; }

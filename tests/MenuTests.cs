@@ -63,12 +63,12 @@ public class MenuTests
 	[Fact]
 	public void UIMenuFadesSpriteToMinThenHandsOver()
 	{
-		GameObject fader = new("Fader");
+		GameObject fader = new("Fader") { activeSelf = false };
 		UIMenu menu = fader.AddComponent<UIMenu>();
 		menu.sp = new[] { new UISprite(), new UISprite() };
 		menu.min = 0.2f;
 		menu.zq = 1;
-		fader.SendMessage("OnEnable");
+		fader.SetActive(true);
 		Time.deltaTime = 0.5f;
 		fader.SendMessage("Update");
 		Assert.Equal(0.2f, menu.sp[0].alpha);
